@@ -40,7 +40,7 @@ public class Admob : MonoBehaviour
 
     public void ShowBanner()
     {
-      
+        mAndroidJavaObject.Call("ShowBanner");
     }
 
     public void HideBanner()
